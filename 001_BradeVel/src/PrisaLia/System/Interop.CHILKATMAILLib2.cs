@@ -839,5 +839,21 @@ namespace CHILKATMAILLib2 {
         /// </summary>
         [DispId(150)]
         int SetFromMimeText2([In(), MarshalAs(UnmanagedType.BStr)] string mimeText, [In()] int autoUnwrap);
+        
+        /// <summary>The email's subject.</summary>
+        [DispId(1)]
+        string subject { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In(), MarshalAs(UnmanagedType.BStr)] set; }
+        
+        /// <summary>The email's "From:" address.</summary>
+        [DispId(2)]
+        string From { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In(), MarshalAs(UnmanagedType.BStr)] set; }
+        
+        /// <summary>The email's body.</summary>
+        [DispId(3)]
+        string Body { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In(), MarshalAs(UnmanagedType.BStr)] set; }
+        
+        /// <summary>The email's date in local time.</summary>
+        [DispId(4)]
+        System.DateTime LocalDate { get; [param: In()] set; }
     }
 }
