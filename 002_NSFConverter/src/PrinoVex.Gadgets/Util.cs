@@ -104,6 +104,7 @@ namespace PrinoVex.Gadgets
                 form.Text = productName + " Activation";
                 form.ClientSize = new System.Drawing.Size(340, 80);
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
+                form.StartPosition = FormStartPosition.CenterParent;
                 form.Controls.AddRange(new Control[] { label, txtKey, btnActivate, btnCancel });
                 form.AcceptButton = btnActivate;
                 form.CancelButton = btnCancel;

@@ -925,6 +925,11 @@ namespace NSFConverter
         /// <param name="status"></param>
         private void updatePSTStatus(string pstFilePath, string status)
         {
+            if (InvokeRequired) //the grid is bound to the table: change it on the window's thread
+            {
+                Invoke(new Action<string, string>(updatePSTStatus), pstFilePath, status);
+                return;
+            }
             DataRow[] dr;
             lock (this)
             {
@@ -950,6 +955,11 @@ namespace NSFConverter
         /// <param name="count"></param>
         private void updatePSTCount(string pstFilePath, int count)
         {
+            if (InvokeRequired) //the grid is bound to the table: change it on the window's thread
+            {
+                Invoke(new Action<string, int>(updatePSTCount), pstFilePath, count);
+                return;
+            }
             DataRow[] dr;
             lock (this)
             {
