@@ -18,6 +18,13 @@ namespace Domino
 
     public abstract class NotesObject : NotesComObject
     {
+        protected NotesObject(XmlElement element = null)
+        {
+            Element = element;
+        }
+
+        internal XmlElement Element { get; }
+
         protected static IntPtr CreateInner(IntPtr outer)
         {
             return Marshal.GetIUnknownForObject(new object());
@@ -78,11 +85,9 @@ namespace Domino
         }
 
         internal NotesDatabase(XmlElement element)
+            : base(element)
         {
-            Element = element;
         }
-
-        private XmlElement Element { get; }
 
         public string ReplicaID
         {
@@ -132,11 +137,9 @@ namespace Domino
         }
 
         internal NotesView(XmlElement element)
+            : base(element)
         {
-            Element = element;
         }
-
-        private XmlElement Element { get; }
 
         public string Name
         {
@@ -206,11 +209,9 @@ namespace Domino
         }
 
         internal NotesDocument(XmlElement element)
+            : base(element)
         {
-            Element = element;
         }
-
-        internal XmlElement Element { get; }
 
         public string NoteID
         {
@@ -309,11 +310,9 @@ namespace Domino
         }
 
         internal NotesItem(XmlElement element)
+            : base(element)
         {
-            Element = element;
         }
-
-        private XmlElement Element { get; }
 
         public string Name
         {
@@ -361,11 +360,9 @@ namespace Domino
         }
 
         internal NotesEmbeddedObject(XmlElement element)
+            : base(element)
         {
-            Element = element;
         }
-
-        private XmlElement Element { get; }
 
         public void ExtractFile(string path)
         {
