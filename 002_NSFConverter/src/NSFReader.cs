@@ -114,6 +114,7 @@ namespace PrinoVex
             catch (Exception ex)
             {
                 ExceptionLogger.LogError(m_ClassName, "Convert", ex);
+                return false;
             }
             return true;
         }
@@ -798,12 +799,13 @@ namespace PrinoVex
         #endregion
 
         #region [Attachment]
+        private static int iUniqueId = 0; //numbers the folders of getAttachment's duplicate file names
+
         private static string getAttachment(NotesDocument docAttachment, string FolderName, string p_strAttachmentPath)
         {
             string p_Body = null;
             string attachmentNames = null;
             string Attachpath = null;
-            int iUniqueId = 0;
             try
             {
                 iUniqueId++;
@@ -1160,7 +1162,7 @@ namespace PrinoVex
                         if (!notesView.IsFolder)
                             continue;
                         string OtherFolder = System.Configuration.ConfigurationManager.AppSettings["OtherFolder"].ToString();
-                        if (notesView.Name.StartsWith("($") || OtherFolder.Contains(notesView.Name))
+                        if (notesView.Name.StartsWith("($") || Array.IndexOf(OtherFolder.Split(';'), notesView.Name) >= 0)
                         {
                             continue;
                         }
@@ -1871,6 +1873,7 @@ namespace PrinoVex
                 notesDXL.ConvertNotesbitmapsToGIF = true;
                 notesDXL.OutputDOCTYPE = false;
                 strDXLContent = notesDXL.Export(docMailDoc);
+                Marshal.ReleaseComObject(notesDXL);
                 arrLstOfImages = parseXMLDoc(strDXLContent, p_AttachmentPath);
             }
             catch (Exception Ex)
@@ -1895,7 +1898,7 @@ namespace PrinoVex
 
                 foreach (XmlNode BitMapImages in getElementByGifImageTag)
                 {
-                    if (BitMapImages.Attributes["originalformat"].Value == "notesbitmap")
+                    if (BitMapImages.Attributes["originalformat"]?.Value == "notesbitmap")
                     {
                         m_InlineImgCnt++;
                         string fileName = "InlineImage" + m_InlineImgCnt.ToString() + ".gif";
@@ -1909,6 +1912,11 @@ namespace PrinoVex
                         catch (Exception Ex)
                         {
                             ExceptionLogger.LogError(m_ClassName, "exportToDXLString->[SaveGifImage]", Ex);
+                        }
+                        finally
+                        {
+                            if (bitMapImage != null)
+                                bitMapImage.Dispose();
                         }
                     }
                 }
@@ -1926,6 +1934,11 @@ namespace PrinoVex
                     catch (Exception Ex)
                     {
                         ExceptionLogger.LogError(m_ClassName, "exportToDXLString->[SaveJpegImage]", Ex);
+                    }
+                    finally
+                    {
+                        if (bitMapImage != null)
+                            bitMapImage.Dispose();
                     }
                 }
             }
@@ -1993,9 +2006,12 @@ namespace PrinoVex
                 CHILKATMAILLib2.ChilkatEmail2 email = new CHILKATMAILLib2.ChilkatEmail2();
                 email.subject = Subject;
                 email.From = From;
-                email.AddTo("", SendTo);
-                email.AddBcc("", BlindCopyTo);
-                email.AddCC("", CopyTo);
+                foreach (string to in (SendTo ?? "").Split(';')) //the recipients are joined with ';'
+                    email.AddTo("", to);
+                foreach (string bcc in (BlindCopyTo ?? "").Split(';'))
+                    email.AddBcc("", bcc);
+                foreach (string cc in (CopyTo ?? "").Split(';'))
+                    email.AddCC("", cc);
                 email.Body = Body;
                 email.LocalDate = DeliveredDate;
 

@@ -54,8 +54,12 @@ namespace CHILKATMAILLib2
         {
             MimeMessage message = new MimeMessage();
 
-            message.From.AddRange(ParseAddresses("", From));
-            if (message.From.Count == 0)
+            MailboxAddress from = ParseAddress("", From);
+            if (from != null)
+            {
+                message.From.Add(from);
+            }
+            else
             {
                 message.Headers.Remove(HeaderId.From);
             }
@@ -98,40 +102,39 @@ namespace CHILKATMAILLib2
 
         private static int AddRecipients(List<MailboxAddress> recipients, string friendlyName, string emailAddress)
         {
-            List<MailboxAddress> parsed = ParseAddresses(friendlyName, emailAddress);
-            recipients.AddRange(parsed);
-            return parsed.Count > 0 ? 1 : 0;
+            MailboxAddress parsed = ParseAddress(friendlyName, emailAddress);
+            if (parsed == null)
+            {
+                return 0;
+            }
+            recipients.Add(parsed);
+            return 1;
         }
 
-        // One mailbox for each non-empty ';'-separated part. A part that is not an address
+        // One mailbox for the whole text, null for an empty one. A text that is not one address
         // (e.g. the Notes name "CN=Bob Smith/O=Acme") is kept as the address text, quoted
         // as an RFC 5322 local part, since MimeKit refuses it unquoted.
-        private static List<MailboxAddress> ParseAddresses(string friendlyName, string addresses)
+        private static MailboxAddress ParseAddress(string friendlyName, string address)
         {
-            List<MailboxAddress> result = new List<MailboxAddress>();
-            foreach (string part in (addresses ?? "").Split(';'))
+            string text = (address ?? "").Trim();
+            if (text.Length == 0)
             {
-                string text = part.Trim();
-                if (text.Length == 0)
-                {
-                    continue;
-                }
-
-                MailboxAddress mailbox;
-                if (MailboxAddress.TryParse(text, out mailbox))
-                {
-                    if (!string.IsNullOrEmpty(friendlyName))
-                    {
-                        mailbox.Name = friendlyName;
-                    }
-                }
-                else
-                {
-                    mailbox = new MailboxAddress(friendlyName, MimeUtils.Quote(text));
-                }
-                result.Add(mailbox);
+                return null;
             }
-            return result;
+
+            MailboxAddress mailbox;
+            if (MailboxAddress.TryParse(text, out mailbox))
+            {
+                if (!string.IsNullOrEmpty(friendlyName))
+                {
+                    mailbox.Name = friendlyName;
+                }
+            }
+            else
+            {
+                mailbox = new MailboxAddress(friendlyName, MimeUtils.Quote(text));
+            }
+            return mailbox;
         }
     }
 }

@@ -79,13 +79,15 @@ namespace NSFConverter.Tests
                 .View("($All)", Document("5", Item("Form", "JournalEntry"), Item("Subject", "Entry")), Mail("6", "Not a journal entry"))
                 .View("Recent", Mail("7", "A view, not a folder"))
                 .Folder("(Rules)", Mail("8", "A folder that OtherFolder names"))
+                .Folder("Rules", Mail("11", "A folder whose name is part of one that OtherFolder names"))
                 .Folder("Archive", Mail("9", "Kept"), Document("10", Item("Form", "Appointment")))
                 .Save(PathOf("mount/fallback.nsf"));
 
             Assert.True(convert(nsf, true, AllCategories));
             Assert.Equal(new[]
             {
-                "All/AB_5.eml", "Contacts/AB_4.eml", "Drafts/AB_1.eml", "JunkMail/AB_3.eml", "Other Folders/Archive/AB_9.eml", "Trash/AB_2.eml"
+                "All/AB_5.eml", "Contacts/AB_4.eml", "Drafts/AB_1.eml", "JunkMail/AB_3.eml", "Other Folders/Archive/AB_9.eml",
+                "Other Folders/Rules/AB_11.eml", "Trash/AB_2.eml"
             }, written("fallback"));
 
             Directory.Delete(PathOf("out"), true);
@@ -148,6 +150,7 @@ namespace NSFConverter.Tests
                     Mail("1", "First", Attachment("figures.txt", "first figures")),
                     Mail("2", "Second", Attachment("figures.txt", "second figures")),
                     Mail("3", "Pictures", new System.Xml.Linq.XElement("item", new System.Xml.Linq.XAttribute("name", "Body"),
+                        new System.Xml.Linq.XElement("gif", Gif), // a GIF of its own, not a converted Notes bitmap
                         new System.Xml.Linq.XElement("gif", new System.Xml.Linq.XAttribute("originalformat", "notesbitmap"), Gif),
                         new System.Xml.Linq.XElement("jpeg", jpeg))))
                 .Save(PathOf("mount/attach.nsf"));
@@ -158,6 +161,22 @@ namespace NSFConverter.Tests
             Assert.Equal("second figures", text(eml("attach_NSF/Inbox/AA_2.eml").Attachments.OfType<MimePart>().Single()));
             Assert.Equal(new[] { "image/gif", "image/jpeg" },
                 eml("attach_NSF/Inbox/AA_3.eml").Attachments.OfType<MimePart>().Select(p => p.ContentType.MimeType).OrderBy(t => t));
+        }
+
+        [Fact]
+        public void ConvertFailsWithoutLotusNotes()
+        {
+            string nsf = Sample("AB").Save(PathOf("mount/mail.nsf"));
+            string domino = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly", "Default", "Interop.Domino.dll");
+            File.Move(domino, domino + ".away");
+            try
+            {
+                Assert.False(convert(nsf, true, AllCategories));
+            }
+            finally
+            {
+                File.Move(domino + ".away", domino);
+            }
         }
 
         private static string text(MimePart part)
