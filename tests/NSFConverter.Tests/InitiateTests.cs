@@ -36,7 +36,8 @@ namespace NSFConverter.Tests
             Assert.Equal(new[] { "broken:Error:", "mail1:Done:8", "mail2:Done:8" },
                 Grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FileName"].Value + ":" + r.Cells["Status"].Value + ":" + r.Cells["ItemCount"].Value).OrderBy(r => r));
             Assert.False(changedOffWindowThread);
-            Assert.Equal(3, File.ReadAllLines(report).Length - reportLines);
+            Assert.Equal(new[] { "broken:Error", "mail1:Success", "mail2:Success" },
+                File.ReadAllLines(report).Skip(reportLines).Select(l => l.Split(',').First() + ":" + l.Split(',').Last()).OrderBy(l => l));
 
             string output = Directory.GetDirectories(PathOf("out")).Single();
             Assert.StartsWith("NSF Converter_", Path.GetFileName(output));
@@ -52,6 +53,20 @@ namespace NSFConverter.Tests
                 Assert.Equal("See attached.", property(msg, "1000"));
                 Assert.Equal("figures.txt", property(msg.OpenStorage("__attach_version1.0_#00000000"), "3707"));
             }
+        }
+
+        [Fact]
+        public void InitiateKeepsTheEmlsThatDoNotConvertToMsg()
+        {
+            NsfFile.Sample("85257A1B0060D2E4").Save(PathOf("mount/mail1.nsf"));
+            Browse(PathOf("mount"));
+            BrowseDestination(PathOf("out.eml")); // each .msg path then names a folder out.msg, which does not exist
+
+            Control<Button>("btnInitiate").PerformClick();
+            m_Dialogs.WaitUntil(() => m_Dialogs.Messages.Any(m => m.Contains("Conversion Done")));
+
+            Assert.Equal(8, Directory.GetFiles(PathOf("out.eml"), "*.eml", SearchOption.AllDirectories).Length);
+            Assert.Equal(new[] { "Error" }, Column("Status"));
         }
 
         /// <summary>A string property (PT_UNICODE) of a .msg storage</summary>

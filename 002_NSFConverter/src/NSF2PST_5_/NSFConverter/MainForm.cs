@@ -248,6 +248,7 @@ namespace NSFConverter
             try
             {
                 //To set Migration options
+                m_strMigrationOption.Clear(); //the check boxes' handlers have added some already
 
                 if (chkEmails.Checked == true)
                 {
@@ -307,8 +308,6 @@ namespace NSFConverter
                 }
 
                 m_LogFile.Info("=================== Extraction Started for " + m_SourcePath + " ====================");
-                Stopwatch stopWatch = new Stopwatch();
-                stopWatch.Start();
 
                 m_siNumBusy = m_NSFFileTable.Rows.Count; //to store number of busy thread
 
@@ -324,17 +323,8 @@ namespace NSFConverter
                         threadData.NSFName = fileName;
                         threadData.Count = 0;
 
-                        stopWatch.Reset();
-                        stopWatch.Start();
-
                         //Queue the job in thread pool
                         ThreadPool.QueueUserWorkItem(new WaitCallback(ConvertNSFtoEML), threadData);
-
-                        stopWatch.Stop();
-
-                        sw = new StreamWriter(reportFilePath, true);
-                        sw.WriteLine(fileName + "," + fileFullPath + "," + DateTime.Now.ToString() + "," + m_SelectedPath + "," + stopWatch.ElapsedMilliseconds + ",Success");
-                        sw.Close();
 
                         m_EventIndexCnt++;  //Increment the No. of PST File processed
 
@@ -394,6 +384,8 @@ namespace NSFConverter
             string NSFName = data.NSFName;
             try
             {
+                Stopwatch stopWatch = new Stopwatch();
+                stopWatch.Start();
                 updatePSTStatus(NSFFilePath, "Scanning");
                 bool m_bStatus;
                 PrinoVex.NSFReader obj = new PrinoVex.NSFReader();
@@ -410,7 +402,7 @@ namespace NSFConverter
                 {
                     updatePSTStatus(NSFFilePath, "Converting");
                     m_count = 0;
-                    IterateEMLFolders(NSFFilePath, m_SelectedPath, NSFName);
+                    m_bStatus = IterateEMLFolders(NSFFilePath, m_SelectedPath + "\\" + NSFName + "_NSF", NSFName) && m_bStatus;
                 }
                 if (m_bStatus)
                 {
@@ -419,6 +411,14 @@ namespace NSFConverter
                 else
                 {
                     updatePSTStatus(NSFFilePath, "Error");
+                }
+
+                stopWatch.Stop();
+                lock (this)
+                {
+                    sw = new StreamWriter(reportFilePath, true);
+                    sw.WriteLine(NSFName + "," + NSFFilePath + "," + DateTime.Now.ToString() + "," + m_SelectedPath + "," + stopWatch.ElapsedMilliseconds + "," + (m_bStatus ? "Success" : "Error"));
+                    sw.Close();
                 }
             }
             catch (Exception ex)
@@ -458,15 +458,17 @@ namespace NSFConverter
         /// <param name="nsfFilePath"></param>
         /// <param name="folderPath"></param>
         /// <param name="AttachFolderName"></param>
-        private void IterateEMLFolders(string nsfFilePath, string folderPath, string AttachFolderName)
+        /// <returns>whether every EML file was converted</returns>
+        private bool IterateEMLFolders(string nsfFilePath, string folderPath, string AttachFolderName)
         {
+            bool converted = true;
             try
             {
                 lock (this)
                 {
                     if (!Directory.Exists(folderPath))
                     {
-                        return;
+                        return converted;
                     }
                     string[] files = Directory.GetFiles(folderPath);
                     for (int i = 0; i < files.Length; i++)
@@ -474,7 +476,11 @@ namespace NSFConverter
                         if (Path.GetExtension(files[i]) == ".eml") //Make sure the EML is only converted to MSG
                         {
                             m_emlCount++;
-                            ConvertEMLtoMSG(files[i]);
+                            if (!ConvertEMLtoMSG(files[i])) //keep the EML that could not be converted
+                            {
+                                converted = false;
+                                continue;
+                            }
                             m_count++;
                             try
                             {
@@ -491,21 +497,24 @@ namespace NSFConverter
                     string[] subFolders = Directory.GetDirectories(folderPath);
                     for (int i = 0; i < subFolders.Length; i++)
                     {
-                        IterateEMLFolders(nsfFilePath, subFolders[i], AttachFolderName);
+                        converted = IterateEMLFolders(nsfFilePath, subFolders[i], AttachFolderName) && converted;
                     }
                 }
             }
             catch (Exception ex)
             {
                 m_LogFile.Error(DateTime.Now.ToString() + "MainForm    ->  IterateEMLFolders    ->  " + ex.StackTrace + Environment.NewLine + ex.Message);
+                converted = false;
             }
+            return converted;
         }
 
         /// <summary>
         /// To Convert Actual file from EML TO MSG
         /// </summary>
         /// <param name="p_strEMLFilePath">path of the EML file</param>
-        private void ConvertEMLtoMSG(string p_strEMLFilePath)
+        /// <returns>whether the MSG file was written</returns>
+        private bool ConvertEMLtoMSG(string p_strEMLFilePath)
         {
             string strMSGFilePath = null;
             try
@@ -533,7 +542,9 @@ namespace NSFConverter
             catch (Exception exceptionObject)
             {
                 m_LogFile.Error(DateTime.Now.ToString() + "MainForm    ->  ConvertEMLtoMSG    ->  " + exceptionObject.StackTrace + Environment.NewLine + exceptionObject.Message);
+                return false;
             }
+            return true;
         }
         #region Events
         
@@ -562,6 +573,7 @@ namespace NSFConverter
                     txtBrowse.Text = selectFolder.SelectedPath;
                     m_SourcePath = txtBrowse.Text;
 
+                    loadNSF.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(loadNSF_RunWorkerCompleted);
                     loadNSF.RunWorkerCompleted += new RunWorkerCompletedEventHandler(loadNSF_RunWorkerCompleted);
                     loadNSF.RunWorkerAsync(txtBrowse.Text);
 
@@ -726,6 +738,7 @@ namespace NSFConverter
                     m_NSFFileTable.Rows.Clear();//Clear if rows previously exists in grid
                 }
 
+                loadNSF.RunWorkerCompleted -= new RunWorkerCompletedEventHandler(loadNSF_RunWorkerCompleted);
                 loadNSF.RunWorkerCompleted += new RunWorkerCompletedEventHandler(loadNSF_RunWorkerCompleted);
                 loadNSF.RunWorkerAsync(txtBrowse.Text);//Reload datagrid with modified Sub Folder setting
                 //Reload data
