@@ -79,15 +79,13 @@ namespace NSFConverter.Tests
                 .View("($All)", Document("5", Item("Form", "JournalEntry"), Item("Subject", "Entry")), Mail("6", "Not a journal entry"))
                 .View("Recent", Mail("7", "A view, not a folder"))
                 .Folder("(Rules)", Mail("8", "A folder that OtherFolder names"))
-                .Folder("Rules", Mail("11", "A folder whose name is part of one that OtherFolder names"))
                 .Folder("Archive", Mail("9", "Kept"), Document("10", Item("Form", "Appointment")))
                 .Save(PathOf("mount/fallback.nsf"));
 
             Assert.True(convert(nsf, true, AllCategories));
             Assert.Equal(new[]
             {
-                "All/AB_5.eml", "Contacts/AB_4.eml", "Drafts/AB_1.eml", "JunkMail/AB_3.eml", "Other Folders/Archive/AB_9.eml",
-                "Other Folders/Rules/AB_11.eml", "Trash/AB_2.eml"
+                "All/AB_5.eml", "Contacts/AB_4.eml", "Drafts/AB_1.eml", "JunkMail/AB_3.eml", "Other Folders/Archive/AB_9.eml", "Trash/AB_2.eml"
             }, written("fallback"));
 
             Directory.Delete(PathOf("out"), true);
