@@ -386,12 +386,12 @@ namespace NSFConverter
             {
                 Stopwatch stopWatch = new Stopwatch();
                 stopWatch.Start();
-                updatePSTStatus(NSFFilePath, "Scanning");
-                bool m_bStatus;
-                PrinoVex.NSFReader obj = new PrinoVex.NSFReader();
+                updateNSFStatus(NSFFilePath, "Scanning");
+                bool bStatus;
+                PrinoVex.NSFReader objNSFReader = new PrinoVex.NSFReader();
                 m_CurrNSFFilePath = NSFFilePath;
-                obj.GetCountEvent += new PrinoVex.NSFReader.OnGetCount(objNSFReader_GetCount);
-                m_bStatus = obj.Convert(NSFFilePath, m_SelectedPath, PrinoVex.FileTextReader.EmailFormat.EML, m_strMigrationOption, m_maintainFolderHier);
+                objNSFReader.GetCountEvent += new PrinoVex.NSFReader.OnGetCount(objNSFReader_GetCount);
+                bStatus = objNSFReader.Convert(NSFFilePath, m_SelectedPath, PrinoVex.FileTextReader.EmailFormat.EML, m_strMigrationOption, m_maintainFolderHier);
 
                 string AttachFolderPath = m_SelectedPath + "\\" + NSFName + "_NSF\\" + NSFName + "_Attach";
                 if (Directory.Exists(AttachFolderPath))
@@ -400,24 +400,24 @@ namespace NSFConverter
                 }
                 if (m_convertToFormat.ToUpper() == "-MSG")
                 {
-                    updatePSTStatus(NSFFilePath, "Converting");
+                    updateNSFStatus(NSFFilePath, "Converting");
                     m_count = 0;
-                    m_bStatus = IterateEMLFolders(NSFFilePath, m_SelectedPath + "\\" + NSFName + "_NSF", NSFName) && m_bStatus;
+                    bStatus = IterateEMLFolders(NSFFilePath, m_SelectedPath + "\\" + NSFName + "_NSF", NSFName) && bStatus;
                 }
-                if (m_bStatus)
+                if (bStatus)
                 {
-                    updatePSTStatus(NSFFilePath, "Done");
+                    updateNSFStatus(NSFFilePath, "Done");
                 }
                 else
                 {
-                    updatePSTStatus(NSFFilePath, "Error");
+                    updateNSFStatus(NSFFilePath, "Error");
                 }
 
                 stopWatch.Stop();
                 lock (this)
                 {
                     sw = new StreamWriter(reportFilePath, true);
-                    sw.WriteLine(NSFName + "," + NSFFilePath + "," + DateTime.Now.ToString() + "," + m_SelectedPath + "," + stopWatch.ElapsedMilliseconds + "," + (m_bStatus ? "Success" : "Error"));
+                    sw.WriteLine(NSFName + "," + NSFFilePath + "," + DateTime.Now.ToString() + "," + m_SelectedPath + "," + stopWatch.ElapsedMilliseconds + "," + (bStatus ? "Success" : "Error"));
                     sw.Close();
                 }
             }
@@ -442,7 +442,7 @@ namespace NSFConverter
         {
             try
             {
-                updatePSTCount(nsfFilePath, count);
+                updateNSFCount(nsfFilePath, count);
             }
             catch (Exception ex)
             {
@@ -531,7 +531,6 @@ namespace NSFConverter
 
                     MailBee.Mime.MailMessage mlMessage = new MailBee.Mime.MailMessage();
                     mlMessage.LoadMessage(p_strEMLFilePath);
-                    string DateReceivedOldValue = mlMessage.DateReceived.ToString();
                     mlMessage.SetDateFromString(mlMessage.DateReceived.ToString());
                     mlMessage.Builder.SetDateOnSend = false;
 
@@ -934,13 +933,13 @@ namespace NSFConverter
         /// <summary>
         /// To Update the status in DataGrid
         /// </summary>
-        /// <param name="pstFilePath"></param>
+        /// <param name="nsfFilePath"></param>
         /// <param name="status"></param>
-        private void updatePSTStatus(string pstFilePath, string status)
+        private void updateNSFStatus(string nsfFilePath, string status)
         {
             if (InvokeRequired) //the grid is bound to the table: change it on the window's thread
             {
-                Invoke(new Action<string, string>(updatePSTStatus), pstFilePath, status);
+                Invoke(new Action<string, string>(updateNSFStatus), nsfFilePath, status);
                 return;
             }
             DataRow[] dr;
@@ -948,7 +947,7 @@ namespace NSFConverter
             {
                 try
                 {
-                    dr = m_NSFFileTable.Select("FilePath='" + pstFilePath.Replace("'", "''") + "'");
+                    dr = m_NSFFileTable.Select("FilePath='" + nsfFilePath.Replace("'", "''") + "'");
                     if (dr.Length > 0)
                     {
                         dr[0]["Status"] = status;
@@ -964,13 +963,13 @@ namespace NSFConverter
         /// <summary>
         /// To Update the item count in DataGrid
         /// </summary>
-        /// <param name="pstFilePath"></param>
+        /// <param name="nsfFilePath"></param>
         /// <param name="count"></param>
-        private void updatePSTCount(string pstFilePath, int count)
+        private void updateNSFCount(string nsfFilePath, int count)
         {
             if (InvokeRequired) //the grid is bound to the table: change it on the window's thread
             {
-                Invoke(new Action<string, int>(updatePSTCount), pstFilePath, count);
+                Invoke(new Action<string, int>(updateNSFCount), nsfFilePath, count);
                 return;
             }
             DataRow[] dr;
@@ -978,7 +977,7 @@ namespace NSFConverter
             {
                 try
                 {
-                    dr = m_NSFFileTable.Select("FilePath='" + pstFilePath.Replace("'", "''") + "'");
+                    dr = m_NSFFileTable.Select("FilePath='" + nsfFilePath.Replace("'", "''") + "'");
                     if (dr.Length > 0)
                     {
                         dr[0]["ItemCount"] = count.ToString();
