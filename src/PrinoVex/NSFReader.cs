@@ -24,7 +24,7 @@ namespace PrinoVex
 
         private string m_ClassName;
         private string m_LotusNotesVer;
-        private NotesSession m_LotesNotesSession;
+        private NotesSession m_LotusNotesSession;
         private NotesDatabase m_NotesDatabase;
         private FileTextReader.EmailFormat FormatType;
 
@@ -45,7 +45,7 @@ namespace PrinoVex
             m_ClassName = "NSF Reader";
 
             m_LotusNotesVer = null;
-            m_LotesNotesSession = null;
+            m_LotusNotesSession = null;
             m_NotesDatabase = null;
 
             m_notesID = null;
@@ -78,7 +78,7 @@ namespace PrinoVex
                 m_considerFolderHier = considerFolder;
                 m_nsfFilePath = SourceFileName;
 
-                m_NotesDatabase = (NotesDatabase)m_LotesNotesSession.GetDatabase("", SourceFileName, false);
+                m_NotesDatabase = m_LotusNotesSession.GetDatabase("", SourceFileName, false);
                 if (m_NotesDatabase != null)
                 {
                     if (GetCountEvent != null)
@@ -1045,7 +1045,6 @@ namespace PrinoVex
 
                 destPath = destPath.Substring(0, destPath.Length - 1);
                 string path = destPath.Trim();
-                string tmpPath = path;
 
                 if (path.Length > 220)
                     path = path.Substring(0, 220);
@@ -1869,7 +1868,7 @@ namespace PrinoVex
             ArrayList arrLstOfImages = new ArrayList();
             try
             {
-                notesDXL = m_LotesNotesSession.CreateDXLExporter();
+                notesDXL = m_LotusNotesSession.CreateDXLExporter();
                 notesDXL.ConvertNotesbitmapsToGIF = true;
                 notesDXL.OutputDOCTYPE = false;
                 strDXLContent = notesDXL.Export(docMailDoc);
@@ -3140,40 +3139,40 @@ namespace PrinoVex
         {
             try
             {
-                Assembly asem = null;
+                Assembly assembly = null;
                 ExceptionLogger.LogInformation(" -> Lotus Notes Ver :: " + m_LotusNotesVer);
                 switch (m_LotusNotesVer)
                 {
                     case "Lotus.NotesSession.6.5":
-                        asem = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\6.5\\Interop.Domino.dll"));
+                        assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\6.5\\Interop.Domino.dll"));
                         break;
                     case "Lotus.NotesSession.6.53":
-                        asem = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\6.53\\Interop.Domino.dll"));
+                        assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\6.53\\Interop.Domino.dll"));
                         break;
                     case "Lotus.NotesSession.7.0":
-                        asem = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\7.0\\Interop.Domino.dll"));
+                        assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\7.0\\Interop.Domino.dll"));
                         break;
                     default:
                         ExceptionLogger.LogInformation(" -> Load From Default Case");
-                        asem = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\Default\\Interop.Domino.dll"));
+                        assembly = Assembly.LoadFrom(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Assembly\\Default\\Interop.Domino.dll"));
                         break;
                 }
 
-                Type[] types = asem.GetTypes();
+                Type[] types = assembly.GetTypes();
                 Type typNotesSessionClass = null;
-                string m_sessionPassword = null;
-                foreach (Type inte in types)
+                string sessionPassword = null;
+                foreach (Type type in types)
                 {
-                    if (inte.Name == "NotesSessionClass")
+                    if (type.Name == "NotesSessionClass")
                     {
-                        typNotesSessionClass = inte;
+                        typNotesSessionClass = type;
                         break;
                     }
                 }
                 ExceptionLogger.LogInformation(" -> Activator.CreateInstance");
-                m_LotesNotesSession = (NotesSession)Activator.CreateInstance(typNotesSessionClass);
+                m_LotusNotesSession = (NotesSession)Activator.CreateInstance(typNotesSessionClass);
                 ExceptionLogger.LogInformation(" -> Act.CreateInstance successfully ");
-                m_LotesNotesSession.Initialize(m_sessionPassword);
+                m_LotusNotesSession.Initialize(sessionPassword);
                 ExceptionLogger.LogInformation(" -> Initailzed PWD successfully ");
             }
             catch (Exception Ex)
