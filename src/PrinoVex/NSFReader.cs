@@ -95,7 +95,7 @@ namespace PrinoVex
                         if (MigrationOption[i].ToString().ToUpper() == "-M" || MigrationOption[i].ToString().ToUpper() == "-ALL")
                             accessNSFMailViews(ATTACH_FOLDER_PATH, DestFolderPath);
                         if (MigrationOption[i].ToString().ToUpper() == "-A" || MigrationOption[i].ToString().ToUpper() == "-ALL")
-                            accessCalenderView(ATTACH_FOLDER_PATH, DestFolderPath);
+                            accessCalendarView(ATTACH_FOLDER_PATH, DestFolderPath);
                         if (MigrationOption[i].ToString().ToUpper() == "-T" || MigrationOption[i].ToString().ToUpper() == "-ALL")
                             accessToDoView(ATTACH_FOLDER_PATH, DestFolderPath);
                         if (MigrationOption[i].ToString().ToUpper() == "-J" || MigrationOption[i].ToString().ToUpper() == "-ALL")
@@ -2165,7 +2165,7 @@ namespace PrinoVex
 
         #region [ Calender Views ]
 
-        private void accessCalenderView(string p_AttachmentPath, string p_DestFolderPath)
+        private void accessCalendarView(string p_AttachmentPath, string p_DestFolderPath)
         {
             NotesView notesView = null;
             NotesDocument notesDoc = null;
@@ -2217,7 +2217,7 @@ namespace PrinoVex
                     }
                     catch (Exception Ex)
                     {
-                        ExceptionLogger.LogError(m_ClassName, "accessCalenderView ->[" + curFolderName + " While-Loop]:: ", Ex);
+                        ExceptionLogger.LogError(m_ClassName, "accessCalendarView ->[" + curFolderName + " While-Loop]:: ", Ex);
                     }
                     if (notesDoc != null)
                         Marshal.ReleaseComObject(notesDoc);
@@ -2246,13 +2246,13 @@ namespace PrinoVex
                     }
                     catch (Exception Ex)
                     {
-                        ExceptionLogger.LogError(m_ClassName, "accessCalenderView ->[" + curFolderName + " For-Loop]:: ", Ex);
+                        ExceptionLogger.LogError(m_ClassName, "accessCalendarView ->[" + curFolderName + " For-Loop]:: ", Ex);
                     }
                 }
             }
             catch (Exception Ex)
             {
-                ExceptionLogger.LogError(m_ClassName, "accessCalenderView", Ex);
+                ExceptionLogger.LogError(m_ClassName, "accessCalendarView", Ex);
                 ExceptionLogger.LogInformation("View Name : " + viewName);
             }
             finally
